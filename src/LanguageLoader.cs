@@ -20,8 +20,8 @@ public static string[] Spanish_Dialogs;
 public static string[] Portuguese_Dialogs;
 public static bool[] UpdateLanguageComplete;
 /// <summary>
-/// Sets the length of every table below. Label slots up to 56 are assigned, so it must be at least
-/// 57 or Start throws IndexOutOfRangeException. Slots past the assigned ones keep the default of 0
+/// Sets the length of every table below. Label slots up to 57 are assigned, so it must be at least
+/// 58 or Start throws IndexOutOfRangeException. Slots past the assigned ones keep the default of 0
 /// or null and are still visited by the loops in Update.
 /// </summary>
 public  int IndexSize;
@@ -107,7 +107,7 @@ public  int IndexSize;
 		UN_KEY_COMMONLANG[54] = 54;
 		UN_KEY_COMMONLANG[55] = 55;
 		UN_KEY_COMMONLANG[56] = 56;
-		UN_KEY_COMMONLANG[56] = 57;
+		UN_KEY_COMMONLANG[57] = 57;
 		/////////////////////////////////////////////////////////////////
 		
 		USA[0] = "Play";
@@ -167,7 +167,7 @@ public  int IndexSize;
 		USA[54] = "Play";
 		USA[55] = "Congratulations";
 		USA[56] = "Times Up";
-		USA[56] = "Previous Episode";
+		USA[57] = "Previous Episode";
 		
 		Spanish[0] = "Jugar";
 		Spanish[1] = "Salir";
@@ -226,7 +226,7 @@ public  int IndexSize;
 		Spanish[54] = "Jugar";
 		Spanish[55] = "Enhorabuena";
 		Spanish[56] = "Se acabó el tiempo";
-		Spanish[56] = "Anterior Episodio";
+		Spanish[57] = "Anterior Episodio";
 		
 		Portuguese[0] = "Jogar";
 		Portuguese[1] = "Abandonar";
@@ -285,7 +285,7 @@ public  int IndexSize;
 		Portuguese[54] = "Jogar";
 		Portuguese[55] = "Parabéns";
 		Portuguese[56] = "Tiempo Esgotado";
-		Portuguese[56] = "Anterior Episódio";
+		Portuguese[57] = "Anterior Episódio";
 		
 		// Position of each dialogue line within its scene. It restarts at 0 whenever SceenKey
 		// changes, so a line is found by its scene and its position together.
