@@ -19,8 +19,6 @@ public class LanguageLoaderTests {
 	{
 		PlayerPrefs.SetInt("GLC", glc);
 		PlayerPrefs.SetInt("SelectedLanuuage", storedLanguage);
-		PlayerPrefs.SetInt("GetTotalDialog1", 0);
-		PlayerPrefs.SetInt("GetTotalDialog18", 0);
 		Call("Start");
 		Call("Update");
 	}
@@ -28,6 +26,8 @@ public class LanguageLoaderTests {
 	[Fact]
 	public void FirstLaunchLoadsTablesAndAppliesEnglish ()
 	{
+		PlayerPrefs.SetInt("GetTotalDialog1", 0);
+		PlayerPrefs.SetInt("GetTotalDialog18", 0);
 		Launch(0, 3);
 		Assert.Equal(8, PlayerPrefs.GetInt("GetTotalDialog1"));
 		Assert.Equal(9, PlayerPrefs.GetInt("GetTotalDialog18"));
